@@ -1,0 +1,9 @@
+namespace Pathways
+{
+    /// <summary>
+    /// The catalogue data that IPathwayInfoReader returns.
+    /// </summary>
+    public class PathwayDocumentInfo
+    {
+    }
+}
