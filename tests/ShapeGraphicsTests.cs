@@ -58,6 +58,13 @@ namespace Pathways.Tests
             graphics.CenterX = 120;
             graphics.Height = double.NaN;
             Assert.Empty(names);
+
+            graphics.Width = 40;
+            Assert.Equal(new[] { "Width", "Left", "Right" }, names);
+
+            names.Clear();
+            graphics.Height = 20;
+            Assert.Equal(new[] { "Height", "Top", "Bottom" }, names);
         }
     }
 }

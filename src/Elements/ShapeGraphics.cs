@@ -43,8 +43,9 @@ namespace Pathways.Elements
                 if (value.Equals(_width)) return;
                 _width = value;
                 OnPropertyChanged();
-                // Width affects both Left and Right, but only Right is announced here; the same
-                // holds for Height and Top below.
+                // Width moves both Left and Right, so both are announced; Height does the same
+                // for Top and Bottom below.
+                OnPropertyChanged("Left");
                 OnPropertyChanged("Right");
             }
         }
@@ -57,6 +58,7 @@ namespace Pathways.Elements
                 if (value.Equals(_height)) return;
                 _height = value;
                 OnPropertyChanged();
+                OnPropertyChanged("Top");
                 OnPropertyChanged("Bottom");
             }
         }
