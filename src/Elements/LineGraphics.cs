@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using Pathways.Annotations;
 
 namespace Pathways.Elements
 {
